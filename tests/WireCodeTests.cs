@@ -16,7 +16,7 @@ public class WireCodeTests
     {
         var unanswered = "Login FriendshipReject ChangeServer SendFeedback FindUserByName".Split(' ');
         foreach (var name in Enum.GetNames(typeof(ReceiveMessageType)))
-            Assert.Equal(Array.IndexOf(unanswered, name) < 0, Enum.TryParse(name, out SendMessageType reply));
+            Assert.Equal(Array.IndexOf(unanswered, name) < 0, Enum.TryParse(name, out SendMessageType _));
         Assert.Equal(8, (byte)Enum.Parse<SendMessageType>("GetLeaderboard"));
     }
 
